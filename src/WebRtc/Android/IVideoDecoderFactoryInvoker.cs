@@ -1,6 +1,7 @@
 using Android.Runtime;
 using System.ComponentModel;
 using System;
+using Java.Interop;
 
 namespace WebRtc.Android{
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.webrtc']/interface[@name='VideoDecoderFactory']"

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Org.Webrtc;
 
 namespace WebRtc.Android;
 
@@ -59,12 +58,12 @@ internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcesso
 		// DoNotTransfer leaves the incoming JNI references owned by the Java caller, so the peers
 		// never release them.
 		var __this = global::Java.Lang.Object.GetObject<WebRtc.Android.IVideoProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var sink = global::Java.Lang.Object.GetObject<global::Org.Webrtc.IVideoSink> (native_sink, JniHandleOwnership.DoNotTransfer)!;
+		var sink = global::Java.Lang.Object.GetObject<global::WebRtc.Android.IVideoSink> (native_sink, JniHandleOwnership.DoNotTransfer)!;
 		__this.SetSink (sink);
 	}
 #pragma warning restore 0169
 
-	public unsafe void SetSink (global::Org.Webrtc.IVideoSink? sink)
+	public unsafe void SetSink (global::WebRtc.Android.IVideoSink? sink)
 	{
 		// Name and JNI signature must match the Java method exactly, or the method lookup fails
 		// when this runs.
@@ -144,12 +143,12 @@ internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcesso
 	static void n_OnFrameCaptured_Lorg_webrtc_VideoFrame_ (IntPtr jnienv, IntPtr native__this, IntPtr native_frame)
 	{
 		var __this = global::Java.Lang.Object.GetObject<WebRtc.Android.IVideoProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var frame = global::Java.Lang.Object.GetObject<global::Org.Webrtc.VideoFrame> (native_frame, JniHandleOwnership.DoNotTransfer)!;
+		var frame = global::Java.Lang.Object.GetObject<global::WebRtc.Android.VideoFrame> (native_frame, JniHandleOwnership.DoNotTransfer)!;
 		((WebRtc.Android.ICapturerObserver) __this).OnFrameCaptured (frame);
 	}
 #pragma warning restore 0169
 
-	public unsafe void OnFrameCaptured (global::Org.Webrtc.VideoFrame? frame)
+	public unsafe void OnFrameCaptured (global::WebRtc.Android.VideoFrame? frame)
 	{
 		const string __id = "onFrameCaptured.(Lorg/webrtc/VideoFrame;)V";
 		try {
