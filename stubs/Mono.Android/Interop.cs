@@ -106,6 +106,7 @@ namespace Java.Interop
 
 		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
+		internal bool IsInterface { get; set; }
 		public JniType JniPeerType => type ??= new JniType (JniPeerTypeName);
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
@@ -130,10 +131,11 @@ namespace Java.Interop
 		unsafe object? Abstract (string id, IJavaPeerable self, JniArgumentValue* args) =>
 			Vm.Call (JniPeerMembers.Self (self), id, JniArgumentValue.Read (id, args));
 
-		// Virtual dispatch when the object is of the declaring type itself; a subclass reaches the
-		// declared Java method without its overrides, as CallNonvirtual*Method does.
+		// Virtual dispatch when the object is of the declaring type itself or the members are an
+		// interface's; a subclass reaches the declared Java method without its overrides, as
+		// CallNonvirtual*Method does.
 		unsafe object? Virtual (string id, IJavaPeerable self, JniArgumentValue* args) =>
-			self.GetType () == members.ManagedPeerType
+			members.IsInterface || self.GetType () == members.ManagedPeerType
 				? Abstract (id, self, args)
 				: Vm.CallNonvirtual (JniPeerMembers.Self (self), Vm.Class (members.JniPeerTypeName), id, JniArgumentValue.Read (id, args));
 

@@ -62,6 +62,7 @@ namespace Android.Runtime
 
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType)
 		{
+			IsInterface = isInterface;
 		}
 	}
 
