@@ -87,3 +87,37 @@ namespace WebRtc.Android.Tests
 		}
 	}
 }
+
+namespace WebRtc.Android.Tests
+{
+	public class WebRtcAudioUtilsTests : HostTest
+	{
+		[Fact]
+		public void StaticHelpersReachJavaAndAnswer ()
+		{
+			object?[]? logged = null;
+			Vm.DefineClass ("org/webrtc/audio/WebRtcAudioUtils")
+				.Static ("getThreadInfo.()Ljava/lang/String;", args => "@[name=main, id=1]")
+				.Static ("audioEncodingToString.(I)Ljava/lang/String;", args => $"encoding {args [0]}")
+				.Static ("audioSourceToString.(I)Ljava/lang/String;", args => $"source {args [0]}")
+				.Static ("channelMaskToString.(I)Ljava/lang/String;", args => $"mask {args [0]}")
+				.Static ("deviceTypeToString.(I)Ljava/lang/String;", args => $"device {args [0]}")
+				.Static ("logAudioState.(Ljava/lang/String;Landroid/content/Context;Landroid/media/AudioManager;)V", args => { logged = args; return null; })
+				.Static ("runningOnEmulator.()Z", args => true);
+
+			Assert.Equal ("@[name=main, id=1]", WebRtcAudioUtils.ThreadInfo);
+			Assert.Equal ("encoding 2", WebRtcAudioUtils.AudioEncodingToString (2));
+			Assert.Equal ("source 7", WebRtcAudioUtils.AudioSourceToString (7));
+			Assert.Equal ("mask 12", WebRtcAudioUtils.ChannelMaskToString (12));
+			Assert.Equal ("device 15", WebRtcAudioUtils.DeviceTypeToString (15));
+			Assert.True (WebRtcAudioUtils.RunningOnEmulator ());
+
+			var context = Vm.New ("android/content/Context");
+			var audioManager = Vm.New ("android/media/AudioManager");
+			WebRtcAudioUtils.LogAudioState ("AudioTag", Wrap<global::Android.Content.Context> (context)!, Wrap<global::Android.Media.AudioManager> (audioManager)!);
+			Assert.Equal ("AudioTag", logged! [0]!.ToString ());
+			Assert.Same (context, logged [1]);
+			Assert.Same (audioManager, logged [2]);
+		}
+	}
+}
