@@ -70,7 +70,7 @@ namespace Android.Runtime
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
-	public static class JNIEnv
+	public static partial class JNIEnv
 	{
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : Vm.NewRef (Vm.String (text));
 
