@@ -224,7 +224,7 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IDictionary? items) =>
 			items == null ? IntPtr.Zero : items is IJavaObject j ? JNIEnv.ToLocalJniHandle (j)
-				: Vm.NewRef (Vm.Map (items.Cast<DictionaryEntry> ().Select (e => new KeyValuePair<object?, object?> (JavaConvert.ToJava (e.Key), JavaConvert.ToJava (e.Value)))));
+				: Vm.NewRef (Vm.Map (items.Keys.Cast<object> ().Select (k => new KeyValuePair<object?, object?> (JavaConvert.ToJava (k), JavaConvert.ToJava (items [k])))));
 
 		static object? Managed (object? o) => JavaConvert.FromJava ((JObject?) o, typeof (object));
 
