@@ -332,7 +332,7 @@ namespace JavaSide
 			locals.Add ((IntPtr) call [1]!);
 			for (int i = 0; i < args.Length; i++) {
 				var a = Vm.ToJava (args [i]);
-				if (a is JObject || a == null && ps [i + 2].ParameterType == typeof (IntPtr)) {
+				if (ps [i + 2].ParameterType == typeof (IntPtr)) {
 					var h = Vm.NewRef ((JObject?) a);
 					locals.Add (h);
 					call [i + 2] = h;
@@ -368,9 +368,19 @@ namespace JavaSide
 					var reg = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (reg == null || string.IsNullOrEmpty (reg.Connector) || reg.Name + "." + reg.Signature != id)
 						continue;
+					// A default method that the C# class leaves alone stays Java's, as on a phone.
+					if (t.IsInterface && !m.IsAbstract && !Implements (type, t, m))
+						return null;
 					return Connector (t, reg.Connector!);
 				}
 			return null;
+		}
+
+		static bool Implements (Type type, Type iface, MethodInfo method)
+		{
+			var map = type.GetInterfaceMap (iface);
+			var i = System.Array.IndexOf (map.InterfaceMethods, method);
+			return i >= 0 && !map.TargetMethods [i].DeclaringType!.IsInterface;
 		}
 
 		// "GetXHandler:Namespace.Type, Assembly" ('/' between nested type names), or a bare
