@@ -62,8 +62,9 @@ namespace WebRtc.Android.Tests
 			public Egl14.EGLDisplay Display => D!;
 			public Egl14.EGLConfig Config => Cf!;
 			public Egl14.EGLContext Context => Cx!;
-			public void Retain () { }
-			public void Release () { }
+			public int Refs;
+			public void Retain () => Refs++;
+			public void Release () => Refs--;
 		}
 
 		sealed class CsConnection10 : Java.Lang.Object, IEglBase10.IEglConnection
@@ -73,8 +74,9 @@ namespace WebRtc.Android.Tests
 			public Egl10.EGLConfig Config => Cf!;
 			public Egl10.EGLContext Context => Cx!;
 			public Egl10.IEGL10 Egl => E!;
-			public void Retain () { }
-			public void Release () { }
+			public int Refs;
+			public void Retain () => Refs++;
+			public void Release () => Refs--;
 		}
 
 		sealed class CsReleaseMonitor : Java.Lang.Object, EglThread.IReleaseMonitor
@@ -223,6 +225,12 @@ namespace WebRtc.Android.Tests
 			Assert.Equal (new object [] { display10, config10, raw10, egl10 }, new[] { Vm.Call (csConn10, "getDisplay.()Ljavax/microedition/khronos/egl/EGLDisplay;"),
 				Vm.Call (csConn10, "getConfig.()Ljavax/microedition/khronos/egl/EGLConfig;"), Vm.Call (csConn10, "getContext.()Ljavax/microedition/khronos/egl/EGLContext;"),
 				Vm.Call (csConn10, "getEgl.()Ljavax/microedition/khronos/egl/EGL10;") });
+			foreach (var c in new [] { csConn14, csConn10 }) {
+				Vm.Call (c, "retain.()V");
+				Vm.Call (c, "retain.()V");
+				Vm.Call (c, "release.()V");
+			}
+			Assert.Equal ((1, 1), (((CsConnection14) Vm.PeerOf (csConn14)!).Refs, ((CsConnection10) Vm.PeerOf (csConn10)!).Refs));
 
 			// EglThread: made by both create overloads, driven from C#, and calling the C# release monitor.
 			var handler = Vm.New ("android/os/Handler");

@@ -8,6 +8,8 @@ namespace WebRtc.Android.Tests
 		[Theory]
 		[InlineData ("org/webrtc/Environment", typeof (global::WebRtc.Android.Environment))]
 		[InlineData ("org/webrtc/Environment$Builder", typeof (global::WebRtc.Android.Environment.Builder))]
+		[InlineData ("org/webrtc/audio/WebRtcAudioUtils", typeof (global::WebRtc.Android.Audio.WebRtcAudioUtils))]
+		[InlineData ("org/webrtc/VideoFrame", typeof (VideoFrame))]
 		// Not in the table, and in the table with no managed type: the type asked for.
 		[InlineData ("org/webrtc/NotInTheTable", typeof (Java.Lang.Object))]
 		[InlineData ("org/webrtc/AudioTrack", typeof (Java.Lang.Object))]

@@ -76,7 +76,11 @@ namespace WebRtc.Android.Tests
 			var managed = new Processor ();
 			Vm.Call (JavaOf (managed)!, "setSink.(Lorg/webrtc/VideoSink;)V", sink);
 			Vm.Call (JavaOf (managed)!, $"onFrameCaptured.(Lorg/webrtc/VideoFrame;{Params})V", frame, p);
-			Assert.Equal (new [] { new object? [] { "setSink", sink }, new object? [] { "onFrameCaptured", frame, p, 5 } }, managed.Log);
+			Vm.Call (JavaOf (managed)!, "onCapturerStarted.(Z)V", true);
+			Vm.Call (JavaOf (managed)!, "onCapturerStopped.()V");
+			Vm.Call (JavaOf (managed)!, "onFrameCaptured.(Lorg/webrtc/VideoFrame;)V", frame);
+			Assert.Equal (new [] { new object? [] { "setSink", sink }, new object? [] { "onFrameCaptured", frame, p, 5 },
+				new object? [] { "onCapturerStarted", true }, new object? [] { "onCapturerStopped" }, new object? [] { "onFrameCaptured", frame } }, managed.Log);
 		}
 
 		class EncoderFactory : Java.Lang.Object, IVideoEncoderFactory
