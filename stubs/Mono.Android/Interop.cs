@@ -153,7 +153,6 @@ namespace Java.Interop
 		public unsafe void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Virtual (id, self, args);
 		public unsafe bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Virtual (id, self, args)!;
 		public unsafe int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => Convert.ToInt32 (Virtual (id, self, args));
-		public unsafe long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => Convert.ToInt64 (Virtual (id, self, args));
 		public unsafe JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Ref (Virtual (id, self, args));
 
 		/// <summary>Allocates the Java object: of the declaring class itself, or of the Java class that stands for a C# subclass.</summary>
@@ -179,7 +178,6 @@ namespace Java.Interop
 		public unsafe void InvokeVoidMethod (string id, JniArgumentValue* args) => Call (id, args);
 		public unsafe bool InvokeBooleanMethod (string id, JniArgumentValue* args) => (bool) Call (id, args)!;
 		public unsafe int InvokeInt32Method (string id, JniArgumentValue* args) => Convert.ToInt32 (Call (id, args));
-		public unsafe long InvokeInt64Method (string id, JniArgumentValue* args) => Convert.ToInt64 (Call (id, args));
 		public unsafe JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* args) => JniPeerMembers.Ref (Call (id, args));
 	}
 
@@ -196,14 +194,10 @@ namespace Java.Interop
 		public bool GetBooleanValue (string id, IJavaPeerable self) => (bool) Get (id, self)!;
 		public int GetInt32Value (string id, IJavaPeerable self) => Convert.ToInt32 (Get (id, self));
 		public long GetInt64Value (string id, IJavaPeerable self) => Convert.ToInt64 (Get (id, self));
-		public float GetSingleValue (string id, IJavaPeerable self) => Convert.ToSingle (Get (id, self));
-		public double GetDoubleValue (string id, IJavaPeerable self) => Convert.ToDouble (Get (id, self));
 
 		public void SetValue (string id, IJavaPeerable self, bool value) => Set (id, self, value);
 		public void SetValue (string id, IJavaPeerable self, int value) => Set (id, self, value);
 		public void SetValue (string id, IJavaPeerable self, long value) => Set (id, self, value);
-		public void SetValue (string id, IJavaPeerable self, float value) => Set (id, self, value);
-		public void SetValue (string id, IJavaPeerable self, double value) => Set (id, self, value);
 		public void SetValue (string id, IJavaPeerable self, JniObjectReference value) => Set (id, self, Vm.Deref (value.Handle));
 	}
 

@@ -42,8 +42,6 @@ namespace JavaSide
 			set => Fields [field] = value;
 		}
 
-		public bool InstanceOf (string className) => Class.IsSubclassOf (className);
-
 		public override string ToString () => Value is string s ? s : $"{Class.Name}@{GetHashCode ():x}";
 	}
 
@@ -103,13 +101,6 @@ namespace JavaSide
 
 		/// <summary>The java.lang.Class object of this class.</summary>
 		public JObject ClassObject => classObject ??= new JObject (Vm.Class ("java/lang/Class"), this);
-
-		public bool IsSubclassOf (string name)
-		{
-			if (Name == name)
-				return true;
-			return (Super?.IsSubclassOf (name) ?? false) || Interfaces.Any (i => i.IsSubclassOf (name));
-		}
 
 		internal IEnumerable<JClass> Lineage ()
 		{

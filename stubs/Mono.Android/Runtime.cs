@@ -70,7 +70,7 @@ namespace Android.Runtime
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
-	public static partial class JNIEnv
+	public static class JNIEnv
 	{
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : Vm.NewRef (Vm.String (text));
 
@@ -113,7 +113,10 @@ namespace Android.Runtime
 		}
 
 		/// <summary>Copies a Java array back into the managed array it was made from.</summary>
-		public static void CopyArray (IntPtr src, int[] dest) => Array.Copy ((Array) Vm.Deref (src)!.Value!, dest, dest.Length);
+		public static void CopyArray (IntPtr src, Array dest) => Array.Copy ((Array) Vm.Deref (src)!.Value!, dest, dest.Length);
+
+		/// <summary>Copies a managed array into the Java array it was made from.</summary>
+		public static void CopyArray (Array src, IntPtr dest) => Array.Copy (src, (Array) Vm.Deref (dest)!.Value!, src.Length);
 	}
 
 	/// <summary>Conversions between C# values and Java objects, for arrays and collections.</summary>
