@@ -12,11 +12,8 @@ namespace JavaSide
 	/// <summary>A Java exception or error (NoSuchMethodError, a bad handle, ...) seen by C#.</summary>
 	public class JavaException : Exception
 	{
-		public string JavaClass { get; }
-
 		public JavaException (string javaClass, string message) : base ($"{javaClass}: {message}")
 		{
-			JavaClass = javaClass;
 		}
 	}
 
