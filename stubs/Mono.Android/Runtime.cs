@@ -138,12 +138,18 @@ namespace Android.Runtime
 		{
 			if (o == null)
 				return null;
-			if (o.Value is string || o.Value is int && type == typeof (int))
+			if (o.Value is string && type.IsAssignableFrom (typeof (string)) || o.Value is int && type == typeof (int))
 				return o.Value;
 			if (type == typeof (object))
 				type = typeof (Java.Lang.Object);
 			return Java.Lang.Object.GetObject (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef, type);
 		}
+
+		/// <summary>Whether a Java list's or map's element is the value: the same Java object, or an equal string or integer.</summary>
+		internal static bool Matches (object? element, object? value) =>
+			Equals (Key (element), value is IJavaObject j ? Key (Vm.Deref (j.Handle)) : value);
+
+		static object? Key (object? o) => o is JObject { Value: string or int } v ? v.Value : o;
 	}
 
 	/// <summary>A java.util.List seen through IList: reads and writes go to the Java list.</summary>
@@ -177,7 +183,7 @@ namespace Android.Runtime
 		public int Add (object? value) { Items.Add (JavaConvert.ToJava (value)); return Items.Count - 1; }
 		public void Clear () => Items.Clear ();
 		public bool Contains (object? value) => IndexOf (value) >= 0;
-		public int IndexOf (object? value) => Items.FindIndex (e => Equals (JavaConvert.FromJava ((JObject?) e, ElementType), value));
+		public int IndexOf (object? value) => Items.FindIndex (e => JavaConvert.Matches (e, value));
 		public void Insert (int index, object? value) => Items.Insert (index, JavaConvert.ToJava (value));
 		public void Remove (object? value) { var i = IndexOf (value); if (i >= 0) Items.RemoveAt (i); }
 		public void RemoveAt (int index) => Items.RemoveAt (index);
@@ -231,7 +237,7 @@ namespace Android.Runtime
 
 		static object? Managed (object? o) => JavaConvert.FromJava ((JObject?) o, typeof (object));
 
-		int Find (object key) => Entries.FindIndex (e => Equals (Managed (e.Key), key));
+		int Find (object key) => Entries.FindIndex (e => JavaConvert.Matches (e.Key, key));
 
 		public object? this [object key] {
 			get { var i = Find (key); return i < 0 ? null : Managed (Entries [i].Value); }

@@ -20,12 +20,13 @@ namespace WebRtc.Android.Tests
 		{
 			var plain = Vm.New ("java/lang/Object");
 			var env = Vm.New ("org/webrtc/Environment");
-			Vm.DefineClass ("org/jni_zero/JniInit").Static ("init.()[Ljava/lang/Object;", args => Vm.ObjectArray ("java/lang/Object", plain, null, env));
+			Vm.DefineClass ("org/jni_zero/JniInit").Static ("init.()[Ljava/lang/Object;", args => Vm.ObjectArray ("java/lang/Object", plain, null, env, "field-trial"));
 			var init = JniInit.Init ()!;
-			Assert.Equal (3, init.Length);
+			Assert.Equal (4, init.Length);
 			Assert.Same (plain, JavaOf (init [0]));
 			Assert.Null (init [1]);
 			Assert.Same (env, JavaOf (Assert.IsType<Environment> (init [2])));
+			Assert.Equal ("field-trial", JavaOf (init [3])!.Value);
 
 			Vm.DefineClass ("org/jni_zero/JniUtil").Constructor ("()V", (self, args) => self ["made"] = true);
 			var util = JavaOf (new JniUtil ())!;

@@ -37,6 +37,7 @@ namespace WebRtc.Android.Tests
 			var caps = Wrap<RtpCapabilities> (javaCaps)!;
 			var codec = Assert.IsType<RtpCapabilities.CodecCapability> (Assert.Single (caps.Codecs));
 			Assert.Same (javaCodec, JavaOf (codec));
+			Assert.Equal (0, caps.Codecs.IndexOf (caps.Codecs [0]));
 
 			// Every field written through the binding reaches the Java object and reads back.
 			codec.PreferredPayloadType = 96;
@@ -64,6 +65,8 @@ namespace WebRtc.Android.Tests
 
 			var header = Assert.Single (caps.HeaderExtensions);
 			Assert.Equal (("urn:ietf:params:rtp-hdrext:sdes:mid", 9, true), (header.Uri, header.PreferredId, header.PreferredEncrypted));
+			Assert.True (caps.HeaderExtensions.Remove (header));
+			Assert.Empty ((List<object?>) ((JObject) javaCaps ["headerExtensions"]!).Value!);
 		}
 	}
 }
