@@ -202,7 +202,7 @@ namespace Android.Runtime
 		public static new IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IList<T>? items) => JavaList.ToLocalJniHandle ((IList?) items ?? (items == null ? null : items.ToList ()));
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => JavaList.ToLocalJniHandle (items as IList ?? items?.ToList ());
 
 		public new T this [int index] {
 			get => (T) base [index]!;
@@ -257,7 +257,7 @@ namespace Android.Runtime
 		public void Remove (object key) { var i = Find (key); if (i >= 0) Entries.RemoveAt (i); }
 		public void CopyTo (Array array, int index) { foreach (DictionaryEntry e in this) array.SetValue (e, index++); }
 		public IDictionaryEnumerator GetEnumerator () =>
-			Entries.Select (e => new DictionaryEntry (Managed (e.Key)!, Managed (e.Value))).ToDictionary (e => e.Key, e => e.Value).GetEnumerator ();
+			((IDictionary) Entries.ToDictionary (e => Managed (e.Key)!, e => Managed (e.Value))).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}
 }

@@ -193,7 +193,7 @@ namespace WebRtc.Android.Tests
 			public bool IsBackFacing (string deviceName) => deviceName == "back";
 
 			public IList<CameraEnumerationAndroid.CaptureFormat> GetSupportedFormats (string deviceName) =>
-				new [] { "/vga", "/hd" }.Select (f => Wrap<CameraEnumerationAndroid.CaptureFormat> (t.Named (Vm.New ("org/webrtc/CameraEnumerationAndroid$CaptureFormat"), deviceName + f))!).ToList ();
+				new System.ArraySegment<CameraEnumerationAndroid.CaptureFormat> (new [] { "/vga", "/hd" }.Select (f => Wrap<CameraEnumerationAndroid.CaptureFormat> (t.Named (Vm.New ("org/webrtc/CameraEnumerationAndroid$CaptureFormat"), deviceName + f))!).ToArray ());
 
 			public ICameraVideoCapturer CreateCapturer (string deviceName, ICameraVideoCapturer.ICameraEventsHandler eventsHandler)
 			{

@@ -58,6 +58,7 @@ namespace WebRtc.Android.Tests
 			Assert.Equal ((96, "VP8", 90000, 2, "video/VP8"), (codec.PreferredPayloadType, codec.Name, codec.ClockRate.IntValue (), codec.NumChannels.IntValue (), codec.MimeType));
 			Assert.Same (video, JavaOf (codec.Kind));
 			Assert.Equal ("0", codec.Parameters ["profile-id"]);
+			Assert.Equal ("profile-id", Assert.Single (codec.Parameters.Cast<DictionaryEntry> ()).Key);
 
 			// A codec made from C# is a Java object of the codec class, built by its Java constructor.
 			var made = new RtpCapabilities.CodecCapability ();
