@@ -6,8 +6,8 @@ using Java.Interop;
 namespace WebRtc.Android {
 	/// <summary>
 	/// DoNotGenerateAcw: the Java class already exists in the library, so no Java wrapper class is
-	/// generated for this binding. EglThread is also registered as a RenderSynchronizer listener
-	/// through the interface it implements.
+	/// generated for this binding. EglThread is a RenderSynchronizer listener through the
+	/// interface it implements.
 	/// </summary>
 	[global::Android.Runtime.Register ("org/webrtc/EglThread", DoNotGenerateAcw=true)]
 	public class EglThread : global::Java.Lang.Object, global::WebRtc.Android.RenderSynchronizer.IListener {
@@ -267,12 +267,12 @@ namespace WebRtc.Android {
 			return cb_addExceptionCallback_AddExceptionCallback_Ljava_lang_Runnable__V;
 		}
 
-		static void n_AddExceptionCallback_Ljava_lang_Runnable_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
+		static void n_AddExceptionCallback_Ljava_lang_Runnable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_callback)
 		{
 			global::WebRtc.Android.EglThread __this = global::Java.Lang.Object.GetObject<global::WebRtc.Android.EglThread> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Runnable from Java arrives here as null and is forwarded as is.
-			global::Java.Lang.IRunnable? __callback = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native__callback, JniHandleOwnership.DoNotTransfer);
-			__this.AddExceptionCallback (__callback);
+			global::Java.Lang.IRunnable? callback = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native_callback, JniHandleOwnership.DoNotTransfer);
+			__this.AddExceptionCallback (callback);
 		}
 #pragma warning restore 0169
 
@@ -469,11 +469,11 @@ namespace WebRtc.Android {
 			return cb_removeExceptionCallback_RemoveExceptionCallback_Ljava_lang_Runnable__V;
 		}
 
-		static void n_RemoveExceptionCallback_Ljava_lang_Runnable_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
+		static void n_RemoveExceptionCallback_Ljava_lang_Runnable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_callback)
 		{
 			global::WebRtc.Android.EglThread __this = global::Java.Lang.Object.GetObject<global::WebRtc.Android.EglThread> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Java.Lang.IRunnable? __callback = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native__callback, JniHandleOwnership.DoNotTransfer);
-			__this.RemoveExceptionCallback (__callback);
+			global::Java.Lang.IRunnable? callback = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native_callback, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveExceptionCallback (callback);
 		}
 #pragma warning restore 0169
 

@@ -295,8 +295,8 @@ public interface ICameraVideoCapturer : IVideoCapturer, IJavaObject, IJavaPeerab
             try {
                 var __args = stackalloc JniArgumentValue [2];
                 // A null argument is passed as IntPtr.Zero, which Java receives as null.
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object?) surfaceTextureHelper) == null ? IntPtr.Zero : ((global::Java.Lang.Object) surfaceTextureHelper).Handle);
-                __args [1] = new JniArgumentValue (((global::Java.Lang.Object?) eventsHandler) == null ? IntPtr.Zero : ((global::Java.Lang.Object) eventsHandler).Handle);
+                __args [0] = new JniArgumentValue ((surfaceTextureHelper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) surfaceTextureHelper).Handle);
+                __args [1] = new JniArgumentValue ((eventsHandler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) eventsHandler).Handle);
                 // StartCreateInstance looks up the constructor on the runtime type rather than on
                 // CameraStatistics. A managed subclass therefore gets its own Java subclass
                 // instance, not a plain CameraStatistics.
@@ -344,8 +344,8 @@ public interface ICameraVideoCapturer : IVideoCapturer, IJavaObject, IJavaPeerab
         {
             const string __id = "addFrame.()V";
             try {
-                // InvokeVirtualVoidMethod calls non-virtually when the runtime type is exactly
-                // CameraStatistics and virtually for subclasses. A managed override that calls
+                // InvokeVirtualVoidMethod calls virtually when the runtime type is exactly
+                // CameraStatistics and non-virtually for subclasses. A managed override that calls
                 // base.AddFrame() therefore reaches the Java implementation instead of looping
                 // back into itself.
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -514,8 +514,8 @@ public interface ICameraVideoCapturer : IVideoCapturer, IJavaObject, IJavaPeerab
         try {
             var __args = stackalloc JniArgumentValue [2];
             // Null recorder or handler arguments are passed to Java as null.
-            __args [0] = new JniArgumentValue (((global::Java.Lang.Object?) mediaRecorder) == null ? IntPtr.Zero : ((global::Java.Lang.Object) mediaRecorder).Handle);
-            __args [1] = new JniArgumentValue (((global::Java.Lang.Object?) resultHandler) == null ? IntPtr.Zero : ((global::Java.Lang.Object) resultHandler).Handle);
+            __args [0] = new JniArgumentValue ((mediaRecorder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mediaRecorder).Handle);
+            __args [1] = new JniArgumentValue ((resultHandler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) resultHandler).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         } finally {
             // Both arguments stay reachable until Java returns, so their handles remain valid
@@ -568,7 +568,7 @@ public interface ICameraVideoCapturer : IVideoCapturer, IJavaObject, IJavaPeerab
         const string __id = "removeMediaRecorderFromCamera.(Lorg/webrtc/CameraVideoCapturer$MediaRecorderHandler;)V";
         try {
             var __args = stackalloc JniArgumentValue [1];
-            __args [0] = new JniArgumentValue (((global::Java.Lang.Object?) resultHandler) == null ? IntPtr.Zero : ((global::Java.Lang.Object) resultHandler).Handle);
+            __args [0] = new JniArgumentValue ((resultHandler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) resultHandler).Handle);
             // Dispatches through the enclosing interface's peer members, the same as
             // AddMediaRecorderToCamera.
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);

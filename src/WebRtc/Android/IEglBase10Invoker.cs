@@ -153,7 +153,7 @@ namespace WebRtc.Android
 			try {
 				const string __id = "createSurface.(Landroid/graphics/SurfaceTexture;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) surfaceTexture == null ? System.IntPtr.Zero : ((global::Java.Lang.Object) surfaceTexture).Handle);
+				__args [0] = new JniArgumentValue ((surfaceTexture == null) ? System.IntPtr.Zero : ((global::Java.Lang.Object) surfaceTexture).Handle);
 				_members_org_webrtc_EglBase.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (surfaceTexture);
@@ -182,7 +182,7 @@ namespace WebRtc.Android
 			try {
 				const string __id = "createSurface.(Landroid/view/Surface;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) surface == null ? System.IntPtr.Zero : ((global::Java.Lang.Object) surface).Handle);
+				__args [0] = new JniArgumentValue ((surface == null) ? System.IntPtr.Zero : ((global::Java.Lang.Object) surface).Handle);
 				_members_org_webrtc_EglBase.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (surface);

@@ -128,13 +128,13 @@ namespace WebRtc.Android {
 			}
 
 			/// <summary>
-			/// Called from Java, and dispatches through IRefCounted so the managed implementation
-			/// does the actual decrement.
+			/// Called from Java, and forwards to the managed implementation, which does the actual
+			/// decrement.
 			/// </summary>
 			static void n_Release (IntPtr jnienv, IntPtr native__this)
 			{
 				IEglBase14.IEglConnection __this = global::Java.Lang.Object.GetObject<IEglBase14.IEglConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				((IRefCounted) __this).Release ();
+				__this.Release ();
 			}
 
 			/// <summary>
@@ -160,7 +160,7 @@ namespace WebRtc.Android {
 			static void n_Retain (IntPtr jnienv, IntPtr native__this)
 			{
 				IEglBase14.IEglConnection __this = global::Java.Lang.Object.GetObject<IEglBase14.IEglConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				((IRefCounted) __this).Retain ();
+				__this.Retain ();
 			}
 
 			/// <summary>

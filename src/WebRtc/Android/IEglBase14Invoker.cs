@@ -190,7 +190,7 @@ namespace WebRtc.Android
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null surfaceTexture is sent as a zero handle, which Java receives as a null
 				// argument.
-				__args [0] = new JniArgumentValue ((object) surfaceTexture == null ? System.IntPtr.Zero : ((global::Java.Lang.Object) surfaceTexture).Handle);
+				__args [0] = new JniArgumentValue ((surfaceTexture == null) ? System.IntPtr.Zero : ((global::Java.Lang.Object) surfaceTexture).Handle);
 				_members_org_webrtc_EglBase.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed peer alive until the Java call returns, so the handle copied
@@ -224,7 +224,7 @@ namespace WebRtc.Android
 				const string __id = "createSurface.(Landroid/view/Surface;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// As in the SurfaceTexture overload, null is sent as a zero handle.
-				__args [0] = new JniArgumentValue ((object) surface == null ? System.IntPtr.Zero : ((global::Java.Lang.Object) surface).Handle);
+				__args [0] = new JniArgumentValue ((surface == null) ? System.IntPtr.Zero : ((global::Java.Lang.Object) surface).Handle);
 				_members_org_webrtc_EglBase.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Same reason as the KeepAlive in the SurfaceTexture overload: the handle in

@@ -118,22 +118,22 @@ public interface IVideoEncoderFactory : global::Android.Runtime.IJavaObject, glo
 		/// Entry point when Java calls onResolutionChange on a managed implementation. It forwards
 		/// width and height unchanged.
 		/// </summary>
-		static IntPtr n_OnResolutionChange_II (IntPtr jnienv, IntPtr native__this, int widht, int height)
+		static IntPtr n_OnResolutionChange_II (IntPtr jnienv, IntPtr native__this, int width, int height)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::WebRtc.Android.IVideoEncoderFactory.IVideoEncoderSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.OnResolutionChange (widht, height));
+			return JNIEnv.ToLocalJniHandle (__this.OnResolutionChange (width, height));
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.webrtc']/interface[@name='VideoEncoderFactory.VideoEncoderSelector']/method[@name='onResolutionChange' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("onResolutionChange", "(II)Lorg/webrtc/VideoCodecInfo;", "GetOnResolutionChange_IIHandler:WebRtc.Android.IVideoEncoderFactory/IVideoEncoderSelector, WebRtc.Android")]
-		unsafe global::WebRtc.Android.VideoCodecInfo? OnResolutionChange (int widht, int height)
+		unsafe global::WebRtc.Android.VideoCodecInfo? OnResolutionChange (int width, int height)
 		{
 			const string __id = "onResolutionChange.(II)Lorg/webrtc/VideoCodecInfo;";
 			try {
 				// Argument slots must follow the order in the signature "(II)": width first, then
 				// height.
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (widht);
+				__args [0] = new JniArgumentValue (width);
 				__args [1] = new JniArgumentValue (height);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::WebRtc.Android.VideoCodecInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -266,7 +266,7 @@ public interface IVideoEncoderFactory : global::Android.Runtime.IJavaObject, glo
 			}
 		}
 		/// <summary>
-		/// This is the invoker's own member table for the same Java interface. Both of its lookups
+		/// This is the invoker's own member table for the same Java interface. All three methods
 		/// and the threshold properties read from it.
 		/// </summary>
 		static readonly JniPeerMembers _members_org_webrtc_VideoEncoderFactory_VideoEncoderSelector =

@@ -9,7 +9,7 @@ namespace WebRtc.Android;
 /// VideoProcessor.
 /// </summary>
 [global::Android.Runtime.Register ("org/webrtc/VideoProcessor", DoNotGenerateAcw=true)]
-internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcessor, ICapturerObserver {
+internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcessor {
 	static IntPtr java_class_ref {
 		get {
 			return _members_org_webrtc_VideoProcessor.JniPeerType.PeerReference.Handle;
@@ -94,8 +94,8 @@ internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcesso
 
 	static void n_OnCapturerStarted_Z (IntPtr jnienv, IntPtr native__this, bool success)
 	{
-		var ___this = global::Java.Lang.Object.GetObject<WebRtc.Android.IVideoProcessor>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		((WebRtc.Android.ICapturerObserver) ___this).OnCapturerStarted (success);
+		var __this = global::Java.Lang.Object.GetObject<WebRtc.Android.IVideoProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		__this.OnCapturerStarted (success);
 	}
 #pragma warning restore 0169
 
@@ -120,8 +120,8 @@ internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcesso
 
 	static void n_OnCapturerStopped (IntPtr jnienv, IntPtr native__this)
 	{
-		var ___this = global::Java.Lang.Object.GetObject<WebRtc.Android.IVideoProcessor>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		((WebRtc.Android.ICapturerObserver) ___this).OnCapturerStopped ();
+		var __this = global::Java.Lang.Object.GetObject<WebRtc.Android.IVideoProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		__this.OnCapturerStopped ();
 	}
 #pragma warning restore 0169
 
@@ -144,7 +144,7 @@ internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcesso
 	{
 		var __this = global::Java.Lang.Object.GetObject<WebRtc.Android.IVideoProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var frame = global::Java.Lang.Object.GetObject<global::WebRtc.Android.VideoFrame> (native_frame, JniHandleOwnership.DoNotTransfer)!;
-		((WebRtc.Android.ICapturerObserver) __this).OnFrameCaptured (frame);
+		__this.OnFrameCaptured (frame);
 	}
 #pragma warning restore 0169
 
@@ -153,7 +153,7 @@ internal class IVideoProcessorInvoker : global::Java.Lang.Object, IVideoProcesso
 		const string __id = "onFrameCaptured.(Lorg/webrtc/VideoFrame;)V";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object?) frame == null ? IntPtr.Zero : ((global::Java.Lang.Object) frame).Handle);
+			__args [0] = new JniArgumentValue ((frame == null) ? IntPtr.Zero : ((global::Java.Lang.Object) frame).Handle);
 			_members_org_webrtc_CapturerObserver.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		} finally {
 			// Same rule as in SetSink: the frame's handle must stay valid for the whole Java call.
