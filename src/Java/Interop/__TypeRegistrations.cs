@@ -41,8 +41,8 @@ namespace Java.Interop {
 			if (typename == null)
 				return null;
 			// This overload of Type.GetType returns null instead of throwing when the name cannot
-			// be resolved. A mapped entry whose managed type is missing from the loaded assemblies
-			// also comes back as null, the same result as an unmapped class.
+			// be resolved. A mapped entry whose managed type is missing from this assembly also
+			// comes back as null, the same result as an unmapped class.
 			return Type.GetType (typename);
 		}
 

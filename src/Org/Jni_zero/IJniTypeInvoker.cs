@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Android.Runtime;
 
 namespace Org.Jni_zero {
 	[global::Android.Runtime.Register ("org/jni_zero/JniType", DoNotGenerateAcw=true)]

@@ -105,9 +105,7 @@ namespace Org.Jni_zero
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
-			// The cast ensures the Java annotation equals is called, not System.Object.Equals.
-			bool __result = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
-			return __result;
+			return __this.Equals (obj);
 		}
 
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
@@ -136,8 +134,7 @@ namespace Org.Jni_zero
 		static int n_GetHashCode (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __result = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
-			return __result;
+			return __this.GetHashCode ();
 		}
 
 		public unsafe int GetHashCode ()
@@ -159,7 +156,7 @@ namespace Org.Jni_zero
 		static nint n_ToString (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			return JNIEnv.NewString (__this.ToString ());
 		}
 
 		public unsafe string? ToString ()
@@ -282,10 +279,7 @@ namespace Org.Jni_zero
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.ICheckDiscard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
-			// The cast to IAnnotation binds to the Java-facing Equals instead of
-			// System.Object.Equals.
-			bool __result = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
-			return __result;
+			return __this.Equals (obj);
 		}
 
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
@@ -315,8 +309,7 @@ namespace Org.Jni_zero
 		static int n_GetHashCode (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.ICheckDiscard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __result = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
-			return __result;
+			return __this.GetHashCode ();
 		}
 
 		public unsafe int GetHashCode ()
@@ -338,7 +331,7 @@ namespace Org.Jni_zero
 		static nint n_ToString (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.ICheckDiscard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			return JNIEnv.NewString (__this.ToString ());
 		}
 
 		public unsafe string? ToString ()
@@ -467,10 +460,7 @@ namespace Org.Jni_zero
 			// Java owns the argument reference during the callback, so the wrapper is obtained
 			// without taking ownership of it.
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
-			// The cast to IAnnotation selects the Java-facing Equals(Java.Lang.Object). Without
-			// it, overload resolution could bind to System.Object.Equals and skip the Java call.
-			bool __result = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
-			return __result;
+			return __this.Equals (obj);
 		}
 
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
@@ -506,10 +496,7 @@ namespace Org.Jni_zero
 		static int n_GetHashCode (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.IJNINamespace> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The cast picks the Java-facing hashCode, so the value comes from the Java object
-			// rather than from the managed wrapper's identity.
-			int __result = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
-			return __result;
+			return __this.GetHashCode ();
 		}
 
 		public unsafe int GetHashCode ()
@@ -531,9 +518,7 @@ namespace Org.Jni_zero
 		static nint n_ToString (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Jni_zero.IJNINamespace> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The cast picks the Java toString on the annotation. The returned string is turned
-			// into a new local reference for Java.
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			return JNIEnv.NewString (__this.ToString ());
 		}
 
 		public unsafe string? ToString ()
