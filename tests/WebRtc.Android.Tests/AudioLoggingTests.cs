@@ -65,14 +65,14 @@ namespace WebRtc.Android.Tests
 		[Fact]
 		public void LogMessageGoesBothWays ()
 		{
-			var warning = Vm.New ("org/webrtc/Logging$Severity");
+			var javaSeverity = Vm.New ("org/webrtc/Logging$Severity");
 
 			// Java calls a C# Loggable.
 			var mine = new Loggable ();
-			Vm.Call (JavaOf (mine)!, OnLogMessage, "hello", warning, "Tag");
+			Vm.Call (JavaOf (mine)!, OnLogMessage, "hello", javaSeverity, "Tag");
 			var (message, severity, tag) = mine.Got!.Value;
 			Assert.Equal ("hello", message);
-			Assert.Same (warning, JavaOf (severity));
+			Assert.Same (javaSeverity, JavaOf (severity));
 			Assert.Equal ("Tag", tag);
 
 			// C# calls a Java Loggable.
@@ -80,9 +80,9 @@ namespace WebRtc.Android.Tests
 			Vm.DefineClass ("com/example/JavaLoggable", null, "org/webrtc/Loggable")
 				.Method (OnLogMessage, (self, args) => { got = args; return null; });
 			var java = Wrap<ILoggable> (Vm.New ("com/example/JavaLoggable"))!;
-			java.OnLogMessage ("world", Wrap<Logging.Severity> (warning)!, "T2");
+			java.OnLogMessage ("world", Wrap<Logging.Severity> (javaSeverity)!, "T2");
 			Assert.Equal ("world", got! [0]!.ToString ());
-			Assert.Same (warning, got [1]);
+			Assert.Same (javaSeverity, got [1]);
 			Assert.Equal ("T2", got [2]!.ToString ());
 		}
 	}

@@ -15,10 +15,10 @@ namespace WebRtc.Android.Tests
 
 		class Callback : Java.Lang.Object, ICameraSession.ICreateSessionCallback, ICameraSession.IEvents
 		{
-			public ICameraSession.FailureType? Type;
+			public ICameraSession.FailureType? Failure;
 			public string? Error;
 			public int Openings;
-			public void OnFailure (ICameraSession.FailureType failureType, string error) => (Type, Error) = (failureType, error);
+			public void OnFailure (ICameraSession.FailureType failureType, string error) => (Failure, Error) = (failureType, error);
 			public void OnCameraOpening () => Openings++;
 		}
 
@@ -55,7 +55,7 @@ namespace WebRtc.Android.Tests
 			Vm.Call (JavaOf (callback)!, "onFailure.(Lorg/webrtc/CameraSession$FailureType;Ljava/lang/String;)V", disconnected, "no camera");
 			Vm.Call (JavaOf (callback)!, "onCameraOpening.()V");
 			Assert.Equal (1, session.Stops);
-			Assert.Same (disconnected, JavaOf (callback.Type));
+			Assert.Same (disconnected, JavaOf (callback.Failure));
 			Assert.Equal ("no camera", callback.Error);
 			Assert.Equal (1, callback.Openings);
 

@@ -58,10 +58,10 @@ namespace WebRtc.Android.Tests
 
 		sealed class CsConnection14 : Java.Lang.Object, IEglBase14.IEglConnection
 		{
-			public Egl14.EGLDisplay? D; public Egl14.EGLConfig? Cf; public Egl14.EGLContext? Cx;
-			public Egl14.EGLDisplay Display => D!;
-			public Egl14.EGLConfig Config => Cf!;
-			public Egl14.EGLContext Context => Cx!;
+			public Egl14.EGLDisplay? RawDisplay; public Egl14.EGLConfig? RawConfig; public Egl14.EGLContext? RawContext;
+			public Egl14.EGLDisplay Display => RawDisplay!;
+			public Egl14.EGLConfig Config => RawConfig!;
+			public Egl14.EGLContext Context => RawContext!;
 			public int Refs;
 			public void Retain () => Refs++;
 			public void Release () => Refs--;
@@ -69,11 +69,11 @@ namespace WebRtc.Android.Tests
 
 		sealed class CsConnection10 : Java.Lang.Object, IEglBase10.IEglConnection
 		{
-			public Egl10.EGLDisplay? D; public Egl10.EGLConfig? Cf; public Egl10.EGLContext? Cx; public Egl10.IEGL10? E;
-			public Egl10.EGLDisplay Display => D!;
-			public Egl10.EGLConfig Config => Cf!;
-			public Egl10.EGLContext Context => Cx!;
-			public Egl10.IEGL10 Egl => E!;
+			public Egl10.EGLDisplay? RawDisplay; public Egl10.EGLConfig? RawConfig; public Egl10.EGLContext? RawContext; public Egl10.IEGL10? RawEgl;
+			public Egl10.EGLDisplay Display => RawDisplay!;
+			public Egl10.EGLConfig Config => RawConfig!;
+			public Egl10.EGLContext Context => RawContext!;
+			public Egl10.IEGL10 Egl => RawEgl!;
 			public int Refs;
 			public void Retain () => Refs++;
 			public void Release () => Refs--;
@@ -218,10 +218,10 @@ namespace WebRtc.Android.Tests
 			DriveFromJava (new CsEgl10 { Context = cs10 });
 			Assert.Equal (new object [] { 14L, raw14 }, new[] { Vm.Call (JavaOf (cs14)!, "getNativeEglContext.()J"), Vm.Call (JavaOf (cs14)!, "getRawContext.()Landroid/opengl/EGLContext;") });
 			Assert.Equal (new object [] { 10L, raw10 }, new[] { Vm.Call (JavaOf (cs10)!, "getNativeEglContext.()J"), Vm.Call (JavaOf (cs10)!, "getRawContext.()Ljavax/microedition/khronos/egl/EGLContext;") });
-			var csConn14 = JavaOf (new CsConnection14 { D = Wrap<Egl14.EGLDisplay> (display14), Cf = Wrap<Egl14.EGLConfig> (config14), Cx = Wrap<Egl14.EGLContext> (raw14) })!;
+			var csConn14 = JavaOf (new CsConnection14 { RawDisplay = Wrap<Egl14.EGLDisplay> (display14), RawConfig = Wrap<Egl14.EGLConfig> (config14), RawContext = Wrap<Egl14.EGLContext> (raw14) })!;
 			Assert.Equal (new object [] { display14, config14, raw14 }, new[] { Vm.Call (csConn14, "getDisplay.()Landroid/opengl/EGLDisplay;"),
 				Vm.Call (csConn14, "getConfig.()Landroid/opengl/EGLConfig;"), Vm.Call (csConn14, "getContext.()Landroid/opengl/EGLContext;") });
-			var csConn10 = JavaOf (new CsConnection10 { D = Wrap<Egl10.EGLDisplay> (display10), Cf = Wrap<Egl10.EGLConfig> (config10), Cx = Wrap<Egl10.EGLContext> (raw10), E = Wrap<Egl10.IEGL10> (egl10) })!;
+			var csConn10 = JavaOf (new CsConnection10 { RawDisplay = Wrap<Egl10.EGLDisplay> (display10), RawConfig = Wrap<Egl10.EGLConfig> (config10), RawContext = Wrap<Egl10.EGLContext> (raw10), RawEgl = Wrap<Egl10.IEGL10> (egl10) })!;
 			Assert.Equal (new object [] { display10, config10, raw10, egl10 }, new[] { Vm.Call (csConn10, "getDisplay.()Ljavax/microedition/khronos/egl/EGLDisplay;"),
 				Vm.Call (csConn10, "getConfig.()Ljavax/microedition/khronos/egl/EGLConfig;"), Vm.Call (csConn10, "getContext.()Ljavax/microedition/khronos/egl/EGLContext;"),
 				Vm.Call (csConn10, "getEgl.()Ljavax/microedition/khronos/egl/EGL10;") });
@@ -265,8 +265,8 @@ namespace WebRtc.Android.Tests
 			var thread = EglThread.Create (monitor, context, attributes, Wrap<RenderSynchronizer> (synchronizer));
 			Assert.Equal (new object? [] { JavaOf (monitor), ctx14, "1,2,3", synchronizer }, (object? []) JavaOf (thread)! ["args"]!);
 			Assert.Equal (99, attributes [0]);
-			var thread3 = EglThread.Create (monitor, context, null);
-			Assert.Equal (new object? [] { JavaOf (monitor), ctx14, null }, (object? []) JavaOf (thread3)! ["args"]!);
+			var threadWithoutSynchronizer = EglThread.Create (monitor, context, null);
+			Assert.Equal (new object? [] { JavaOf (monitor), ctx14, null }, (object? []) JavaOf (threadWithoutSynchronizer)! ["args"]!);
 
 			Assert.Same (handler, JavaOf (thread.Handler));
 			var runnable = Wrap<Java.Lang.IRunnable> (Vm.New (Vm.DefineClass ("com/example/Runnable", null, "java/lang/Runnable").Name))!;

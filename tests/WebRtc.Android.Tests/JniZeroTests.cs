@@ -69,7 +69,7 @@ namespace WebRtc.Android.Tests
 		}
 
 		// C# annotations: Java reaches value() through the binding's connectors, the rest through Annotation's.
-		abstract class Ann : Java.Lang.Object
+		abstract class CsAnnotation : Java.Lang.Object
 		{
 			public string JavaName = "";
 			public string Value () => "C# value";
@@ -78,19 +78,19 @@ namespace WebRtc.Android.Tests
 			public override int GetHashCode () => 4321;
 			public override string ToString () => "C# " + JavaName;
 		}
-		class JzCalledByNative : Ann, Org.Jni_zero.ICalledByNative { }
-		class JzCalledByNativeForTesting : Ann, ICalledByNativeForTesting { }
-		class JzCalledByNativeUnchecked : Ann, Org.Jni_zero.ICalledByNativeUnchecked { }
-		class JzAccessedByNative : Ann, IAccessedByNative { }
-		class JzCheckDiscard : Ann, ICheckDiscard { }
-		class JzJNINamespace : Ann, IJNINamespace { }
-		class JzJniType : Ann, IJniType { }
-		class JzNativeClassQualifiedName : Ann, INativeClassQualifiedName { }
-		class JzNativeMethods : Ann, INativeMethods { }
-		class RtcCalledByNative : Ann, WebRtc.Android.ICalledByNative { }
-		class RtcCalledByNativeUnchecked : Ann, WebRtc.Android.ICalledByNativeUnchecked { }
-		class RtcPriority : Ann, IPriority { }
-		class RtcNetworkPreference : Ann, INetworkPreference { }
+		class JzCalledByNative : CsAnnotation, Org.Jni_zero.ICalledByNative { }
+		class JzCalledByNativeForTesting : CsAnnotation, ICalledByNativeForTesting { }
+		class JzCalledByNativeUnchecked : CsAnnotation, Org.Jni_zero.ICalledByNativeUnchecked { }
+		class JzAccessedByNative : CsAnnotation, IAccessedByNative { }
+		class JzCheckDiscard : CsAnnotation, ICheckDiscard { }
+		class JzJNINamespace : CsAnnotation, IJNINamespace { }
+		class JzJniType : CsAnnotation, IJniType { }
+		class JzNativeClassQualifiedName : CsAnnotation, INativeClassQualifiedName { }
+		class JzNativeMethods : CsAnnotation, INativeMethods { }
+		class RtcCalledByNative : CsAnnotation, WebRtc.Android.ICalledByNative { }
+		class RtcCalledByNativeUnchecked : CsAnnotation, WebRtc.Android.ICalledByNativeUnchecked { }
+		class RtcPriority : CsAnnotation, IPriority { }
+		class RtcNetworkPreference : CsAnnotation, INetworkPreference { }
 
 		[Theory]
 		[InlineData ("org/jni_zero/CalledByNative", "Org.Jni_zero.ICalledByNative", typeof (JzCalledByNative))]
@@ -133,7 +133,7 @@ namespace WebRtc.Android.Tests
 
 			if (csharp == null)
 				return;
-			var peer = (Ann) Activator.CreateInstance (csharp)!;
+			var peer = (CsAnnotation) Activator.CreateInstance (csharp)!;
 			peer.JavaName = javaName;
 			var self = JavaOf (peer)!;
 			if (value != null)

@@ -85,7 +85,7 @@ namespace WebRtc.Android.Tests
 
 			// C# asks a Java provider through the invokers.
 			var seen = new List<object?> ();
-			var java = Vm.DefineClass ("com/example/JavaProvider", null,
+			var javaProviderClass = Vm.DefineClass ("com/example/JavaProvider", null,
 				"org/webrtc/AudioDecoderFactoryFactory", "org/webrtc/AudioEncoderFactoryFactory", "org/webrtc/AudioProcessingFactory",
 				"org/webrtc/FecControllerFactoryFactoryInterface", "org/webrtc/NetEqFactoryFactory", "org/webrtc/NetworkControllerFactoryFactory",
 				"org/webrtc/NetworkStatePredictorFactoryFactory", "org/webrtc/NativePeerConnectionFactory", "org/webrtc/NativeLibraryLoader",
@@ -99,29 +99,29 @@ namespace WebRtc.Android.Tests
 				.Method ("release.()V", (self, args) => self ["refs"] = (int) self ["refs"]! - 1)
 				.Method (CreateId, (self, args) => { seen.Add (args [0]); seen.Add (args [1]); return detector; });
 			foreach (var n in Natives)
-				java.Method (n.Key, (self, args) => n.Value);
-			var jp = Vm.New ("com/example/JavaProvider");
+				javaProviderClass.Method (n.Key, (self, args) => n.Value);
+			var javaProvider = Vm.New ("com/example/JavaProvider");
 
 			Assert.Equal (Natives.Values, new [] {
-				Wrap<IAudioDecoderFactoryFactory> (jp)!.CreateNativeAudioDecoderFactory (),
-				Wrap<IAudioEncoderFactoryFactory> (jp)!.CreateNativeAudioEncoderFactory (),
-				Wrap<IFecControllerFactoryFactoryInterface> (jp)!.CreateNative (),
-				Wrap<INetEqFactoryFactory> (jp)!.CreateNativeNetEqFactory (),
-				Wrap<INetworkControllerFactoryFactory> (jp)!.CreateNativeNetworkControllerFactory (),
-				Wrap<INetworkStatePredictorFactoryFactory> (jp)!.CreateNativeNetworkStatePredictorFactory (),
-				Wrap<INativePeerConnectionFactory> (jp)!.CreateNativePeerConnection (),
-				Wrap<IFrameEncryptor> (jp)!.NativeFrameEncryptor,
-				Wrap<IFrameDecryptor> (jp)!.NativeFrameDecryptor,
+				Wrap<IAudioDecoderFactoryFactory> (javaProvider)!.CreateNativeAudioDecoderFactory (),
+				Wrap<IAudioEncoderFactoryFactory> (javaProvider)!.CreateNativeAudioEncoderFactory (),
+				Wrap<IFecControllerFactoryFactoryInterface> (javaProvider)!.CreateNative (),
+				Wrap<INetEqFactoryFactory> (javaProvider)!.CreateNativeNetEqFactory (),
+				Wrap<INetworkControllerFactoryFactory> (javaProvider)!.CreateNativeNetworkControllerFactory (),
+				Wrap<INetworkStatePredictorFactoryFactory> (javaProvider)!.CreateNativeNetworkStatePredictorFactory (),
+				Wrap<INativePeerConnectionFactory> (javaProvider)!.CreateNativePeerConnection (),
+				Wrap<IFrameEncryptor> (javaProvider)!.NativeFrameEncryptor,
+				Wrap<IFrameDecryptor> (javaProvider)!.NativeFrameDecryptor,
 			});
-			Assert.Equal (0x10_0000_0001L, Wrap<IAudioProcessingFactory> (jp)!.CreateNative (0x10_0000_0000L));
-			Assert.True (Wrap<INativeLibraryLoader> (jp)!.Load ("jingle_peerconnection_so"));
-			Assert.True (Wrap<ISSLCertificateVerifier> (jp)!.Verify (new byte [] { 4, 5, 6 }));
-			var refCounted = Wrap<IRefCounted> (jp)!;
+			Assert.Equal (0x10_0000_0001L, Wrap<IAudioProcessingFactory> (javaProvider)!.CreateNative (0x10_0000_0000L));
+			Assert.True (Wrap<INativeLibraryLoader> (javaProvider)!.Load ("jingle_peerconnection_so"));
+			Assert.True (Wrap<ISSLCertificateVerifier> (javaProvider)!.Verify (new byte [] { 4, 5, 6 }));
+			var refCounted = Wrap<IRefCounted> (javaProvider)!;
 			refCounted.Retain ();
 			refCounted.Retain ();
 			refCounted.Release ();
-			Assert.Equal (1, jp ["refs"]);
-			var made = Wrap<INetworkChangeDetectorFactory> (jp)!.Create (Wrap<INetworkChangeDetector.Observer> (observer)!, Wrap<Context> (context)!);
+			Assert.Equal (1, javaProvider ["refs"]);
+			var made = Wrap<INetworkChangeDetectorFactory> (javaProvider)!.Create (Wrap<INetworkChangeDetector.Observer> (observer)!, Wrap<Context> (context)!);
 			Assert.Same (detector, JavaOf (made));
 			Assert.Equal (new object? [] { "jingle_peerconnection_so", new byte [] { 4, 5, 6 }, observer, context }, seen);
 		}

@@ -6,13 +6,13 @@ using Java.Interop;
 
 namespace WebRtc.Android
 {
+	/// <summary>
+	/// Managed wrapper around a Java object that implements org.webrtc.CalledByNative. Each
+	/// member forwards to the Java method through JNI.
+	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.webrtc']/interface[@name='CalledByNative']"
 	[Register ("org/webrtc/CalledByNative", DoNotGenerateAcw=true)]
 	internal class ICalledByNativeInvoker : Java.Lang.Object, ICalledByNative {
-		/// <summary>
-		/// Managed wrapper around a Java object that implements org.webrtc.CalledByNative. Each
-		/// member forwards to the Java method through JNI.
-		/// </summary>
 		static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (ICalledByNativeInvoker));
 		/// <summary>
 		/// annotationType, equals, hashCode and toString are declared on
@@ -38,8 +38,7 @@ namespace WebRtc.Android
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			// Both threshold members name the Java interface and its bound managed type, not this
-			// invoker class.
+			// Both threshold members name the Java interface and this invoker class.
 			get { return _members_org_webrtc_CalledByNative.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -95,9 +94,7 @@ static Delegate cb_annotationType_AnnotationType_Ljava_lang_Class_;
 
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// The cast reaches AnnotationType, which the managed interface inherits from
-			// IAnnotation.
-			return JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNative> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNative> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AnnotationType ());
 		}
 #pragma warning restore 0169
 
@@ -152,7 +149,7 @@ static Delegate cb_hashCode_GetHashCode_I;
 
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNative> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).GetHashCode ();
+			return global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNative> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetHashCode ();
 		}
 #pragma warning restore 0169
 
@@ -177,7 +174,7 @@ static Delegate cb_toString_ToString_Ljava_lang_String_;
 
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNative> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).ToString ());
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNative> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ToString ());
 		}
 #pragma warning restore 0169
 

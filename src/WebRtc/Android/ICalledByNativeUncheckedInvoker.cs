@@ -71,7 +71,7 @@ static Delegate cb_annotationType_AnnotationType_Ljava_lang_Class_;
 
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AnnotationType ());
 		}
 #pragma warning restore 0169
 
@@ -121,7 +121,7 @@ static Delegate cb_hashCode_GetHashCode_I;
 
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).GetHashCode ();
+			return global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetHashCode ();
 		}
 #pragma warning restore 0169
 
@@ -142,7 +142,7 @@ static Delegate cb_toString_ToString_Ljava_lang_String_;
 
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).ToString ());
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<WebRtc.Android.ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ToString ());
 		}
 #pragma warning restore 0169
 

@@ -13,7 +13,7 @@ namespace WebRtc.Android {
 
 		[Register ("NOT_PREFERRED")]
 		[global::System.Obsolete ("Use 'WebRtc.Android.INetworkPreference.NotPreferred'. This class will be removed in a future release.")]
-		public const int NotPreferred  = (int) ((sbyte)-1);
+		public const int NotPreferred  = -1;
 
 		/// <summary>
 		/// Internal, so only this assembly can derive from this class.
