@@ -56,10 +56,7 @@ namespace Android.Media
 		{
 		}
 	}
-}
 
-namespace Android.Media
-{
 	[Register ("android/media/AudioManager", DoNotGenerateAcw = true)]
 	public class AudioManager : Java.Lang.Object
 	{

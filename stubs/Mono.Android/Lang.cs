@@ -39,12 +39,12 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) => Bind (value, transfer, true);
 
 		// The object keeps a reference of its own. Only a managed peer is found again from its Java object.
-		void Bind (IntPtr value, JniHandleOwnership transfer, bool peer)
+		void Bind (IntPtr value, JniHandleOwnership transfer, bool asManagedPeer)
 		{
 			var o = Vm.Deref (value)!;
 			handle = Vm.NewRef (o);
 			JNIEnv.Release (value, transfer);
-			if (peer) {
+			if (asManagedPeer) {
 				o.Peer = this;
 				o.IsManagedPeer = o.Class.managedType != null;
 			}
