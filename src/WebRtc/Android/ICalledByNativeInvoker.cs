@@ -154,8 +154,8 @@ static Delegate cb_hashCode_GetHashCode_I;
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Declared without override, so it hides the inherited GetHashCode. Only calls through a
-		/// reference of this type reach this method.
+		/// Declared without override, so it hides the inherited GetHashCode. It is also the
+		/// interface's hashCode(), so calls through IAnnotation reach it too.
 		/// </summary>
 		public unsafe int GetHashCode ()
 		{

@@ -237,7 +237,7 @@ public interface ICameraVideoCapturer : IVideoCapturer, IJavaObject, IJavaPeerab
     }
 
     /// <summary>
-    /// Capture statistics are collected and logged for debug pursposes.
+    /// Capture statistics are collected and logged for debug purposes.
     /// </summary>
     [global::Android.Runtime.Register ("org/webrtc/CameraVideoCapturer$CameraStatistics", DoNotGenerateAcw=true)]
     public class CameraStatistics : global::Java.Lang.Object

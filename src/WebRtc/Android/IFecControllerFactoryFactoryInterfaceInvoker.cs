@@ -12,8 +12,7 @@ namespace WebRtc.Android
 		}
 
 		/// <summary>
-		/// Unlike the EglBase14 invoker, one member set serves both class identity and the
-		/// createNative lookup.
+		/// One member set serves both class identity and the createNative lookup.
 		/// </summary>
 		static readonly Java.Interop.JniPeerMembers _members_org_webrtc_FecControllerFactoryFactoryInterface = new global::Android.Runtime.XAPeerMembers ("org/webrtc/FecControllerFactoryFactoryInterface", typeof (IFecControllerFactoryFactoryInterfaceInvoker));
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
