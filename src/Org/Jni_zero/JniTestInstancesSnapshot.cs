@@ -40,7 +40,7 @@ namespace Org.Jni_zero {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null snapshot is passed to Java as a null reference (IntPtr.Zero) rather than
 				// rejected here.
-				__args [0] = new JniArgumentValue ((overrides == null) ? IntPtr.Zero : overrides.Handle);
+				__args [0] = new JniArgumentValue ((overrides == null) ? IntPtr.Zero : ((global::Java.Lang.Object) overrides).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("restoreSnapshotForTesting.(Lorg/jni_zero/JniTestInstancesSnapshot;)V", __args);
 			} finally {
 				// Without this the peer could be collected mid-call once its Handle has been read,
